@@ -1,4 +1,4 @@
-// Stands in for Unity and the LuaInterface runtime, over KeraLua's real Lua 5.4.
+// Stand-in for Unity and the LuaInterface runtime, over KeraLua's Lua 5.4.
 namespace UnityEngine
 {
 	public enum QueueMode
@@ -37,13 +37,13 @@ namespace LuaInterface
 
 	public class LuaState : KeraLua.Lua
 	{
-		// Lua holds only pointers to these, so they are kept alive here.
-		System.Collections.Generic.List<KeraLua.LuaFunction> functions = new System.Collections.Generic.List<KeraLua.LuaFunction>();
+		// Lua holds only pointers to these.
+		System.Collections.Generic.List<KeraLua.LuaFunction> functions = new();
 
 		public void BeginEnum(System.Type type)
 		{
-			// EndEnum calls this chunk with the name, the table and its getters.
-			LoadString("local n, t, g = ... _G[n] = setmetatable(t, {__index = function(_, k) local f = g[k] return f and f() end, __newindex = function(_, k) error(k .. ' is read-only', 2) end})");
+			// EndEnum calls it with name, table, getters.
+			LoadString("local n,t,g=... _G[n]=setmetatable(t,{__index=function(_,k)local f=g[k]return f and f()end,__newindex=function(_,k)error(k..' is read-only',2)end})");
 			PushString(type.Name);
 			NewTable();
 			NewTable();
@@ -68,9 +68,8 @@ namespace LuaInterface
 
 		void PushFunction(LuaCSFunction function)
 		{
-			KeraLua.LuaFunction pushed = new KeraLua.LuaFunction(function);
-			functions.Add(pushed);
-			PushCFunction(pushed);
+			functions.Add(new KeraLua.LuaFunction(function));
+			PushCFunction(functions[^1]);
 		}
 	}
 }
