@@ -34,9 +34,7 @@ public class UnityEngine_QueueModeWrap
 	{
 		// The cast truncates toward zero, so 1.9 becomes 1; integers outside the enum's members
 		// are pushed unchanged.
-		int arg0 = (int)LuaInterface.LuaDLL.lua_tonumber(L, 1);
-		UnityEngine.QueueMode o = (UnityEngine.QueueMode)arg0;
-		LuaInterface.ToLua.Push(L, o);
+		LuaInterface.ToLua.Push(L, (UnityEngine.QueueMode)(int)LuaInterface.LuaDLL.lua_tonumber(L, 1));
 		return 1;
 	}
 }
